@@ -1,4 +1,4 @@
-# Asks the running site for /Default.aspx and checks the rows of the grid rg1.
+# Starts the site, asks it for /Default.aspx and checks the rows of the grid rg1.
 fastcgi-mono-server4 /applications=/:src /socket=tcp:127.0.0.1:9000 & mono=$!
 nginx -p /tmp -c "$PWD/nginx.conf" -g 'daemon off;' & nginx=$!
 page=$(curl -sf --retry 30 --retry-all-errors --retry-delay 1 http://127.0.0.1:8080/Default.aspx | tr -d '[:space:]')
